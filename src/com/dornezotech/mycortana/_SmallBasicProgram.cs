@@ -32,7 +32,7 @@ internal sealed class _SmallBasicProgram
     private static Primitive wet;
     private static Primitive sayılar;
     private static Primitive sayılarsort;
-	internal static void _Main()
+	internal static void Main()
 	{
 		SmallBasicApplication.BeginProgram();
 		TextWindow.Write("PLEASE,INPUT THE PROGRAM KEY:");
