@@ -67,7 +67,7 @@ namespace Microsoft.SmallBasic.Library
 
         public static bool operator >=(Primitive left, Primitive right)
         {
-            return (left.Number() ?? 0) >= (right.Number() ?? 0);
+            return right <= left;
         }
     }
 }

@@ -12,11 +12,11 @@ namespace Microsoft.SmallBasic.Library
         {
             set
             {
-                foreach (string name in Enum.GetNames(typeof(ConsoleColor)))
+                foreach (ConsoleColor color in Enum.GetValues(typeof(ConsoleColor)))
                 {
-                    if (string.Equals(name, value.ToString(), StringComparison.OrdinalIgnoreCase))
+                    if (string.Equals(color.ToString(), value.ToString(), StringComparison.OrdinalIgnoreCase))
                     {
-                        Console.ForegroundColor = (ConsoleColor)Enum.Parse(typeof(ConsoleColor), name);
+                        Console.ForegroundColor = color;
                     }
                 }
             }
