@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace MyCortana.Tests;
@@ -102,5 +103,7 @@ public class JobTests
         Assert.Contains("-YOU ARE PERFECT.YOUR POİNT IS 100", output);
         Assert.Contains("-YOU SHOULD WEAR HAT,GLOVE AND LONG CLOTHES!", output);
         Assert.Contains("YOU ARE GOOD ALİ!\nTHANKS FOR YOU ALİ!\nYOU COMPLETED THIS PROGRAM\n" + EndLine, output);
+        var shown = output.Split("-NOW,I SORT NUMBER FOR YOU! ")[1].Split('.')[0].Split(',').Select(int.Parse).Order();
+        Assert.Equal("1,2,3,4,5,6,7,8,9,10", string.Join(",", shown));
     }
 }

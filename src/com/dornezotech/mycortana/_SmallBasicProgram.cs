@@ -431,7 +431,7 @@ internal sealed class _SmallBasicProgram
 					
 					
 					
-					TextWindow.WriteLine("-NOW,I SORT NUMBER FOR YOU! 5,4,3,2,10,7,9,1,8.");
+					TextWindow.WriteLine("-NOW,I SORT NUMBER FOR YOU! 5,4,3,2,10,7,6,9,1,8.");
 					TextWindow.Write("-ARE THEY RIGHT!(Y/N):");
 					sayılar = TextWindow.Read();
 					if ((sayılar == "Y"))
