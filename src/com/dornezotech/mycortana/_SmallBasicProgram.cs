@@ -1,6 +1,3 @@
-using System.Windows.Forms;
-using System.Resources;
-using Microsoft.Win32;
 using Microsoft.SmallBasic.Library;
 using Microsoft.SmallBasic.Library.Internal;
 internal sealed class _SmallBasicProgram
