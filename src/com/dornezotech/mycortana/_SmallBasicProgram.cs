@@ -12,7 +12,7 @@ internal sealed class _SmallBasicProgram
     private static Primitive ırk;
     private static Primitive cevap;
     private static Primitive point;
-    private static Primitive arkaplan;
+    private static Primitive color;
     private static Primitive name;
     private static Primitive durum;
     private static Primitive answer;
@@ -26,7 +26,7 @@ internal sealed class _SmallBasicProgram
     private static Primitive object5;
     private static Primitive object6;
     private static Primitive object7;
-    private static Primitive wet;
+    private static Primitive weather;
     private static Primitive sayılar;
     private static Primitive sayılarsort;
 	internal static void Main()
@@ -226,8 +226,8 @@ internal sealed class _SmallBasicProgram
 			TextWindow.WriteLine("WELCOME TO THE MY CORTANA(c)");
 			point = 0;
 			TextWindow.Write("-FİRST!WHAT IS YOUR FAVOURITE COLOR?:");
-			arkaplan = TextWindow.Read();
-			TextWindow.ForegroundColor = arkaplan;
+			color = TextWindow.Read();
+			TextWindow.ForegroundColor = color;
 			TextWindow.Write("-HI I AM MY CORTANA.WHAT IS YOUR NAME?:");
 			name = TextWindow.Read();
 			TextWindow.WriteLine(("-HELLO " + (name + "!")));
@@ -408,20 +408,20 @@ internal sealed class _SmallBasicProgram
 					TextWindow.WriteLine("-YOU ARE PERFECT.YOUR POİNT IS 100");
 					TextWindow.WriteLine("-OK!THE GAME FINISHED");
 					TextWindow.Write("-WHAT IS THE WEATHER AT NOW?(HOT,COLD,RAINY,SNOWY):");
-					wet = TextWindow.Read();
-					if ((wet == "HOT"))
+					weather = TextWindow.Read();
+					if ((weather == "HOT"))
 					{
 						TextWindow.WriteLine("-YOU SHOULD WEAR SHORT CLOTHES!");
 					}
-					if ((wet == "COLD"))
+					if ((weather == "COLD"))
 					{
 						TextWindow.WriteLine("-YOU SHOULD WEAR LONG CLOTHES!");
 					}
-					if ((wet == "RAINY"))
+					if ((weather == "RAINY"))
 					{
 						TextWindow.WriteLine("-YOU SHOULD TAKE A SHORT UMBRELLA");
 					}
-					if ((wet == "SNOWY"))
+					if ((weather == "SNOWY"))
 					{
 						TextWindow.WriteLine("-YOU SHOULD WEAR HAT,GLOVE AND LONG CLOTHES!");
 					}
